@@ -27,7 +27,7 @@ namespace Unity.Services.Core.Configuration
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
             // A static method has no receiver, so the instance argument is IntPtr.Zero; the
             // one-slot stack array holds the converted path as the only argument.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingAssetsUtils.NativeMethodInfoPtr_GetFileTextFromStreamingAssetsAsync_Public_Static_Task_1_String_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingAssetsUtils.NativeMethodInfoPtr_GetFileTextFromStreamingAssetsAsync_Public_Static_Task_1_String_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Must run before the result is used: a native exception leaves the return value
             // meaningless, so it is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
