@@ -95,4 +95,14 @@ public unsafe class ProxyTests
 		GameAssembly.Bodies[Method<Punycode>(100671511)] = (obj, args) => (IntPtr.Zero, exception);
 		Assert.Throws<Il2CppException>(() => new Punycode());
 	}
+
+	[Fact]
+	public void HatOptionsReadsEachFlagFromItsOwnByte()
+	{
+		byte* native = stackalloc byte[] { 0, 1, 0, 1 };
+		var options = (HatOptions*)native;
+		Assert.Equal([false, true, false, true], [options->Initialized, options->VisorBlockingHatsAllowed, options->ShowForClimb, options->ShowHelmets]);
+		options->ShowForClimb = true;
+		Assert.Equal([0, 1, 1, 1], new ReadOnlySpan<byte>(native, 4).ToArray());
+	}
 }

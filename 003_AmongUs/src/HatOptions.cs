@@ -21,13 +21,13 @@ public struct HatOptions
 	[FieldOffset(0)]
 	public bool Initialized;
 
-	[FieldOffset(0)]
+	[FieldOffset(1)]
 	public bool VisorBlockingHatsAllowed;
 
-	[FieldOffset(0)]
+	[FieldOffset(2)]
 	public bool ShowForClimb;
 
-	[FieldOffset(0)]
+	[FieldOffset(3)]
 	public bool ShowHelmets;
 
 	/// <summary>
