@@ -18,7 +18,6 @@ if (args.Length == 0)
 
 string Show(Il2CppObjectBase obj) => obj == null ? "null" : $"0x{obj.Pointer:X}";
 IntPtr NewObject(string assembly, string namespaze, string klass) => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass(assembly, namespaze, klass));
-T Wrap<T>(IntPtr pointer) where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(pointer);
 IntPtr Argument(IntPtr arguments, int index) => Marshal.ReadIntPtr(arguments, index * IntPtr.Size);
 void SetBody(IntPtr method, string name, Func<IntPtr, IntPtr, IntPtr> body) => GameAssembly.Bodies[method] = (obj, arguments) =>
 {
@@ -48,12 +47,12 @@ Console.WriteLine($"ContinueCoStart returned {Show(gameOptions.ContinueCoStart()
 
 var helper = new AnimationTestScenePanelEditorVisibilityHelper();
 Console.WriteLine($"root before: {Show(helper.root)}");
-helper.root = Wrap<GameObject>(NewObject("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"));
+helper.root = Il2CppObjectPool.Get<GameObject>(NewObject("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"));
 Console.WriteLine($"root after: {Show(helper.root)}");
 
-var collector = Wrap<IQuickChatPhraseCollector>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IQuickChatPhraseCollector>.NativeClassPtr));
-var context = Wrap<QuickChatContext>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatContext>.NativeClassPtr));
-var output = Wrap<Il2CppSystem.Collections.Generic.List<QuickChatPhrase>>(NewObject("mscorlib.dll", "System.Collections.Generic", "List`1"));
+var collector = Il2CppObjectPool.Get<IQuickChatPhraseCollector>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IQuickChatPhraseCollector>.NativeClassPtr));
+var context = Il2CppObjectPool.Get<QuickChatContext>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatContext>.NativeClassPtr));
+var output = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<QuickChatPhrase>>(NewObject("mscorlib.dll", "System.Collections.Generic", "List`1"));
 Console.WriteLine($"Collect on {Show(collector)} with context {Show(context)}, output {Show(output)}");
 collector.Collect(context, output);
 
