@@ -14,7 +14,7 @@ public class CosmeticVariantGroup : AbstractCosmeticGroup
 	public unsafe CosmeticVariantGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CosmeticVariantGroup>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(CosmeticVariantGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(CosmeticVariantGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native constructor exception is rethrown here as managed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -37,12 +37,11 @@ public partial class CreateGameOptions : MonoBehaviour
 
     public unsafe Il2CppSystem.Collections.IEnumerator ContinueCoStart()
     {
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(CreateGameOptions.NativeMethodInfoPtr_ContinueCoStart_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CreateGameOptions.NativeMethodInfoPtr_ContinueCoStart_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer from the native call becomes null; any other pointer is wrapped through
         // the object pool rather than by constructing a new wrapper.
-        Il2CppSystem.Collections.IEnumerator result = ((num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num));
-        return result;
+        return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
     }
 
     /// <summary>

@@ -16,10 +16,9 @@ public sealed class GlobalizationAssembly : Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlobalizationAssembly>.NativeClassPtr))
 	{
 		nint exception;
-		nint* param = null;
 		// The native constructor runs only after il2cpp_object_new has allocated the object and
-		// this(pointer) has bound the proxy to it; no arguments are passed, so param stays null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
+		// this(pointer) has bound the proxy to it; no arguments are passed.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A managed exception is raised if the native constructor reported one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

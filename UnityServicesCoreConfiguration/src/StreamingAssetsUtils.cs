@@ -22,18 +22,17 @@ namespace Unity.Services.Core.Configuration
 
         public static unsafe Il2CppSystem.Threading.Tasks.Task<System.String> GetFileTextFromStreamingAssetsAsync(System.String path)
         {
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(path);
             // A static method has no receiver, so the instance argument is IntPtr.Zero; the
             // one-slot stack array holds the converted path as the only argument.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingAssetsUtils.NativeMethodInfoPtr_GetFileTextFromStreamingAssetsAsync_Public_Static_Task_1_String_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(StreamingAssetsUtils.NativeMethodInfoPtr_GetFileTextFromStreamingAssetsAsync_Public_Static_Task_1_String_String_0, IntPtr.Zero, (void**)args, out exception);
             // Must run before the result is used: a native exception leaves the return value
             // meaningless, so it is rethrown here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native task maps to null rather than an empty wrapper.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<string>>(intPtr3);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<string>>(result);
         }
     }
 }

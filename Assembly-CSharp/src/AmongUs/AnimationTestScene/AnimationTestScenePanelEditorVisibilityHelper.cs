@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using AmongUs.AnimationTestScene;
 
 namespace AmongUs.AnimationTestScene;
 
@@ -21,8 +20,7 @@ public class AnimationTestScenePanelEditorVisibilityHelper : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTestScenePanelEditorVisibilityHelper>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Rethrows any native exception from the constructor as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -34,15 +32,15 @@ public class AnimationTestScenePanelEditorVisibilityHelper : MonoBehaviour
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root);
 			// The field holds a raw native object pointer; a zero pointer means no object is
 			// assigned and maps to null instead of a wrapper.
-			IntPtr objectPtr = *(IntPtr*)(void*)fieldPtr;
+			IntPtr objectPtr = *(IntPtr*)fieldPtr;
 			return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(objectPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the write-barrier stub so the native garbage collector sees
 			// the new reference; a plain memory store would bypass it.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
